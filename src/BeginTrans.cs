@@ -1,0 +1,62 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace WcfServiceLibrary.ContractTypes
+{
+    [GeneratedCode("MSBuild", "4.7.2053.0")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    [Serializable]
+    [XmlType(AnonymousType = true, Namespace =
+        "http://zps-cloud-api.quaretix.com/zps/v3")]
+    [XmlRoot(Namespace = "http://zps-cloud-api.quaretix.com/zps/v3", IsNullable = false)]
+    public class BeginTrans
+    {
+        private string tokenField;
+
+        private TransType typeField;
+
+        private bool typeFieldSpecified;
+
+        [XmlElement(IsNullable = true)]
+        public string token
+        {
+            get
+            {
+                return this.tokenField;
+            }
+            set
+            {
+                this.tokenField = value;
+            }
+        }
+
+        public TransType type
+        {
+            get
+            {
+                return this.typeField;
+            }
+            set
+            {
+                this.typeField = value;
+            }
+        }
+
+        [XmlIgnore()]
+        public bool typeSpecified
+        {
+            get
+            {
+                return this.typeFieldSpecified;
+            }
+            set
+            {
+                this.typeFieldSpecified = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,63 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace WcfServiceLibrary.ContractTypes
+{
+    [GeneratedCode("MSBuild", "4.7.2053.0")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    [Serializable]
+    [XmlType(AnonymousType = true, Namespace =
+        "http://zps-cloud-api.quaretix.com/zps/v3")]
+    [XmlRoot(Namespace = "http://zps-cloud-api.quaretix.com/zps/v3", IsNullable = false)]
+    public class CreateFile
+    {
+        private string tokenField;
+
+        private long? sizeField;
+
+        private bool sizeFieldSpecified;
+
+        [XmlElement(IsNullable = true)]
+        public string token
+        {
+            get
+            {
+                return this.tokenField;
+            }
+            set
+            {
+                this.tokenField = value;
+            }
+        }
+
+        [XmlElement(IsNullable = true)]
+        public long? size
+        {
+            get
+            {
+                return this.sizeField;
+            }
+            set
+            {
+                this.sizeField = value;
+            }
+        }
+
+        [XmlIgnore()]
+        public bool sizeSpecified
+        {
+            get
+            {
+                return this.sizeFieldSpecified;
+            }
+            set
+            {
+                this.sizeFieldSpecified = value;
+            }
+        }
+    }
+}
