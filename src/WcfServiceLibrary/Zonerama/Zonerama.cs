@@ -769,4 +769,165 @@ namespace WcfServiceLibrary.Zonerama
         }
     }
     #endregion
+
+    #region Zonerama
+    [System.Diagnostics.DebuggerStepThroughAttribute(), System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced), System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace = "http://zonerama.com/services/zpsx")]
+    public class SimpleResultOfTab
+    {
+
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue = false, Order = 0)]
+        public WcfServiceLibrary.Zonerama.Tab Result;
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute(), System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced), System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace = "http://zonerama.com/services/zpsx")]
+    public class SimpleResultOfArrayOfTab
+    {
+
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue = false, Order = 0)]
+        public WcfServiceLibrary.Zonerama.Tab[] Result;
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute(), System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced), System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace = "http://zonerama.com/services/zpsx")]
+    public class SimpleResultOfAlbum
+    {
+
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue = false, Order = 0)]
+        public WcfServiceLibrary.Zonerama.Album Result;
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute(), System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced), System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace = "http://zonerama.com/services/zpsx")]
+    public class SimpleResultOfPhoto
+    {
+
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue = false, Order = 0)]
+        public WcfServiceLibrary.Zonerama.Photo Result;
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute(), System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced), System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace = "http://zonerama.com/services/zpsx")]
+    public class SimpleResultOfArrayOfPhoto
+    {
+
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue = false, Order = 0)]
+        public WcfServiceLibrary.Zonerama.Photo[] Result;
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute(), System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced), System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace = "http://zonerama.com/services/zpsx")]
+    public class SimpleResultOfArrayOfPhotoOfGallery
+    {
+
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue = false, Order = 0)]
+        public WcfServiceLibrary.Zonerama.PhotoOfGallery[] Result;
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute(), System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced), System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace = "http://zonerama.com/services/zpsx")]
+    public class SimpleResultOfVideo
+    {
+
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue = false, Order = 0)]
+        public WcfServiceLibrary.Zonerama.Video Result;
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute(), System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced), System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace = "http://zonerama.com/services/zpsx")]
+    public class SimpleResultOfArrayOfVideoStream
+    {
+
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue = false, Order = 0)]
+        public WcfServiceLibrary.Zonerama.VideoStream[] Result;
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute(), System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced), System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace = "http://zonerama.com/services/zpsx")]
+    public class Tab
+    {
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 0)]
+        public int Id;
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
+        public int AccountId;
+
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue = false, Order = 2)]
+        public string Name;
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute(), System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced), System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace = "http://zonerama.com/services/zpsx")]
+    public class Album
+    {
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 0)]
+        public int Id;
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
+        public int TabId;
+
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue = false, Order = 2)]
+        public string Name;
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute(), System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced), System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace = "http://zonerama.com/services/zpsx")]
+    public class Photo
+    {
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 0)]
+        public int Id;
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
+        public int AccountId;
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 2)]
+        public int TabId;
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 3)]
+        public int AlbumId;
+
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue = false, Order = 4)]
+        public string Name;
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute(), System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced), System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace = "http://zonerama.com/services/zpsx")]
+    public class PhotoOfGallery
+    {
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 0)]
+        public int Id;
+
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue = false, Order = 1)]
+        public string Name;
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute(), System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced), System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace = "http://zonerama.com/services/zpsx")]
+    public class Video
+    {
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 0)]
+        public int Id;
+
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue = false, Order = 1)]
+        public string Name;
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute(), System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced), System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace = "http://zonerama.com/services/zpsx")]
+    public class VideoStream
+    {
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 0)]
+        public int VideoId;
+
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue = false, Order = 1)]
+        public string Url;
+    }
+    #endregion
 }

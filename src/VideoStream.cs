@@ -1,0 +1,20 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace WcfServiceLibrary.ContractTypes
+{
+    [GeneratedCode("MSBuild", "4.7.2053.0")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    [Serializable]
+    [XmlType(TypeName = "Video.Stream", Namespace =
+        "http://schemas.datacontract.org/2004/07/CloudWeb.Zps.v1.Services")]
+    [XmlRoot("Video.Stream", Namespace =
+        "http://schemas.datacontract.org/2004/07/CloudWeb.Zps.v1.Services", IsNullable = true)]
+    public class VideoStream
+    {
+    }
+}
