@@ -28,7 +28,7 @@ namespace WcfServiceLibrary
             return ZoneramaService.Instance.GetTabsRequest(accountId);
         }
 
-        public SimpleResultOfAlbum GetAlbumsInTab(int tabId)
+        public SimpleResultOfArrayOfAlbum GetAlbumsInTab(int tabId)
         {
             return ZoneramaService.Instance.GetAlbumsInTab(tabId);
         }

@@ -32,8 +32,8 @@ namespace ZoneramaStub
 
         public GetAlbumsInTabResponse GetAlbumsInTab(GetAlbumsInTabRequest request)
         {
-            var album = gallery.Albums.FirstOrDefault(a => a.TabId == request.Body.tabId);
-            return new GetAlbumsInTabResponse(new GetAlbumsInTabResponseBody(new SimpleResultOfAlbum { Result = album }));
+            var albums = gallery.Albums.Where(a => a.TabId == request.Body.tabId).ToArray();
+            return new GetAlbumsInTabResponse(new GetAlbumsInTabResponseBody(new SimpleResultOfArrayOfAlbum { Result = albums }));
         }
 
         public GetPhotoResponse GetPhoto(GetPhotoRequest request)

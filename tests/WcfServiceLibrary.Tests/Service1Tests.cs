@@ -80,11 +80,11 @@ namespace WcfServiceLibrary.Tests
         }
 
         [Fact]
-        public void GetAlbumsInTabReturnsTheTabsFirstAlbum()
+        public void GetAlbumsInTabReturnsAllTheTabsAlbums()
         {
             var result = service.GetAlbumsInTab(new GetAlbumsInTabRequest(new GetAlbumsInTabRequestBody(1))).Body.GetAlbumsInTabResult;
 
-            Assert.Equal("Alps", result.Result.Name);
+            Assert.Equal(new[] { "Alps", "Coast" }, result.Result.Select(a => a.Name));
         }
 
         [Fact]

@@ -224,7 +224,7 @@ namespace WcfServiceLibrary.Zonerama
     public class GetAlbumsInTabResponse
     {
         /// <summary>
-        /// Holds a single SimpleResultOfAlbum, not an array, despite the plural operation name.
+        /// Holds a SimpleResultOfArrayOfAlbum: every album of the tab.
         /// </summary>
         [MessageBodyMember(Name = "GetAlbumsInTabResponse", Namespace = "http://zonerama.com/services/zpsx", Order = 0)]
         public WcfServiceLibrary.Zonerama.GetAlbumsInTabResponseBody Body;
@@ -638,17 +638,17 @@ namespace WcfServiceLibrary.Zonerama
     {
 
         /// <summary>
-        /// Typed as a single album result; the element name GetAlbumsInTabResult must match the
+        /// Typed as an array-of-album result; the element name GetAlbumsInTabResult must match the
         /// remote schema.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue = false, Order = 0)]
-        public WcfServiceLibrary.Zonerama.SimpleResultOfAlbum GetAlbumsInTabResult;
+        public WcfServiceLibrary.Zonerama.SimpleResultOfArrayOfAlbum GetAlbumsInTabResult;
 
         public GetAlbumsInTabResponseBody()
         {
         }
 
-        public GetAlbumsInTabResponseBody(WcfServiceLibrary.Zonerama.SimpleResultOfAlbum GetAlbumsInTabResult)
+        public GetAlbumsInTabResponseBody(WcfServiceLibrary.Zonerama.SimpleResultOfArrayOfAlbum GetAlbumsInTabResult)
         {
             this.GetAlbumsInTabResult = GetAlbumsInTabResult;
         }
@@ -791,11 +791,11 @@ namespace WcfServiceLibrary.Zonerama
 
     [System.Diagnostics.DebuggerStepThroughAttribute(), System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced), System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Namespace = "http://zonerama.com/services/zpsx")]
-    public class SimpleResultOfAlbum
+    public class SimpleResultOfArrayOfAlbum
     {
 
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue = false, Order = 0)]
-        public WcfServiceLibrary.Zonerama.Album Result;
+        public WcfServiceLibrary.Zonerama.Album[] Result;
     }
 
     [System.Diagnostics.DebuggerStepThroughAttribute(), System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced), System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]

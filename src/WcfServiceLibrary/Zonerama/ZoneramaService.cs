@@ -24,7 +24,7 @@ namespace WcfServiceLibrary.Zonerama
             return Call(channel => channel.GetTabs(new GetTabsRequest(new GetTabsRequestBody(accountId))).Body.GetTabsResult);
         }
 
-        public SimpleResultOfAlbum GetAlbumsInTab(int tabId)
+        public SimpleResultOfArrayOfAlbum GetAlbumsInTab(int tabId)
         {
             return Call(channel => channel.GetAlbumsInTab(new GetAlbumsInTabRequest(new GetAlbumsInTabRequestBody(tabId))).Body.GetAlbumsInTabResult);
         }
