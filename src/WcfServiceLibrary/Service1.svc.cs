@@ -19,13 +19,9 @@ namespace WcfServiceLibrary
             return ZoneramaService.Instance.GetTab(id);
         }
 
-        /// <summary>
-        /// Named with a Request suffix so it does not clash with the message-contract overload
-        /// GetTabs below, which unwraps the body and calls this method.
-        /// </summary>
-        public SimpleResultOfArrayOfTab GetTabsRequest(int accountId)
+        public SimpleResultOfArrayOfTab GetTabs(int accountId)
         {
-            return ZoneramaService.Instance.GetTabsRequest(accountId);
+            return ZoneramaService.Instance.GetTabs(accountId);
         }
 
         public SimpleResultOfArrayOfAlbum GetAlbumsInTab(int tabId)
@@ -87,7 +83,7 @@ namespace WcfServiceLibrary
 
         public Zonerama.GetTabsResponse GetTabs(Zonerama.GetTabsRequest request)
         {
-            var result = GetTabsRequest(request.Body.accountId);
+            var result = GetTabs(request.Body.accountId);
             return new Zonerama.GetTabsResponse(new Zonerama.GetTabsResponseBody(result));
         }
 

@@ -40,8 +40,7 @@ namespace WcfServiceLibrary.Zonerama
     public class GetTabsRequest
     {
         /// <summary>
-        /// The element name is GetTabs although the service method is GetTabsRequest; the wire name
-        /// comes from this attribute, not the C# method name.
+        /// The element name GetTabs comes from this attribute, not from the name of this class.
         /// </summary>
         [MessageBodyMember(Name = "GetTabs", Namespace = "http://zonerama.com/services/zpsx", Order = 0)]
         public WcfServiceLibrary.Zonerama.GetTabsRequestBody Body;

@@ -19,7 +19,7 @@ namespace WcfServiceLibrary.Zonerama
             return Call(channel => channel.GetTab(new GetTabRequest(new GetTabRequestBody(id))).Body.GetTabResult);
         }
 
-        public SimpleResultOfArrayOfTab GetTabsRequest(int accountId)
+        public SimpleResultOfArrayOfTab GetTabs(int accountId)
         {
             return Call(channel => channel.GetTabs(new GetTabsRequest(new GetTabsRequestBody(accountId))).Body.GetTabsResult);
         }
