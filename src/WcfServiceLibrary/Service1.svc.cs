@@ -69,7 +69,7 @@ namespace WcfServiceLibrary
         }
         #endregion
 
-        #region Single-value operation message contracts
+        #region Message-contract overloads
         /// <summary>
         /// Message-contract overloads unwrap the Body, call the plain method of the same name and
         /// wrap the result again. A request whose Body is null throws a NullReferenceException on

@@ -4,7 +4,7 @@ using System.ServiceModel;
 
 namespace WcfServiceLibrary.Zonerama
 {
-    #region Zonerama
+    #region Request message contracts
 
     /// <summary>
     /// Unwrapped message contract: the single Body member becomes the direct child of the SOAP
@@ -178,7 +178,7 @@ namespace WcfServiceLibrary.Zonerama
     }
     #endregion
 
-    #region Zonerama
+    #region Response message contracts
 
     /// <summary>
     /// Response counterpart: the Body element name carries the Response suffix, matching the naming
@@ -341,7 +341,7 @@ namespace WcfServiceLibrary.Zonerama
     }
     #endregion
 
-    #region Zonerama
+    #region Request bodies
     /// <summary>
     /// Data contract in the remote namespace; members serialize in Order sequence, and with no Name
     /// set the element names are the field names, so renaming a field changes the wire format.
@@ -590,7 +590,7 @@ namespace WcfServiceLibrary.Zonerama
     }
     #endregion
 
-    #region Zonerama
+    #region Response bodies
     [System.Diagnostics.DebuggerStepThroughAttribute(), System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced), System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Namespace = "http://zonerama.com/services/zpsx")]
     public class GetTabResponseBody
@@ -769,7 +769,7 @@ namespace WcfServiceLibrary.Zonerama
     }
     #endregion
 
-    #region Zonerama
+    #region Results and data contracts
     [System.Diagnostics.DebuggerStepThroughAttribute(), System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced), System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Namespace = "http://zonerama.com/services/zpsx")]
     public class SimpleResultOfTab
